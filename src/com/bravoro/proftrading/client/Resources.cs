@@ -10,11 +10,10 @@ namespace com.bravoro.proftrading.client
 		{
 			try
 			{
-				System.IO.Stream i = Assembly.GetExecutingAssembly().GetManifestResourceStream("com.bravoro.proftrading.client."+name);
-				if(i!=null)
+				System.IO.Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("com.bravoro.proftrading.client."+name);
+				if(stream!=null)
 				{
-					Icon icon = new Icon(i);
-					return icon;
+					return new Icon(stream);
 				}
 			}
 			catch(Exception e)
@@ -29,11 +28,10 @@ namespace com.bravoro.proftrading.client
 		{
 			try
 			{
-				System.IO.Stream i = Assembly.GetExecutingAssembly().GetManifestResourceStream("com.bravoro.proftrading.client."+name);
-				if(i!=null)
+				System.IO.Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("com.bravoro.proftrading.client."+name);
+				if(stream!=null)
 				{
-					Bitmap icon = new Bitmap(i);
-					return icon;
+					return new Bitmap(stream);
 				}
 			}
 			catch(Exception e)
